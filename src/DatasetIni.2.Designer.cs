@@ -52,6 +52,14 @@ namespace TorvoZa {
                 }
             }
 
+            private TblIniRowChangeEventHandler a;
+
+            private TblIniRowChangeEventHandler b;
+
+            private TblIniRowChangeEventHandler c;
+
+            private TblIniRowChangeEventHandler d;
+
             public event TblIniRowChangeEventHandler TblIniRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {

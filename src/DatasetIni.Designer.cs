@@ -6,6 +6,949 @@ namespace TorvoZa {
     public partial class DatasetIni : global::System.Data.DataSet {
         public partial class TblIniDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnStartMode;
+            
+            private global::System.Data.DataColumn columnAutoLoad;
+            
+            private global::System.Data.DataColumn columnMJ2HaifuFilePath;
+            
+            private global::System.Data.DataColumn columnSanmaHaifuFilePath;
+            
+            private global::System.Data.DataColumn columnAutoValueSetMode;
+            
+            private global::System.Data.DataColumn columnIDMJ2;
+            
+            private global::System.Data.DataColumn columnUser1MJ2;
+            
+            private global::System.Data.DataColumn columnUser2MJ2;
+            
+            private global::System.Data.DataColumn columnUser3MJ2;
+            
+            private global::System.Data.DataColumn columnStartYYMJ2;
+            
+            private global::System.Data.DataColumn columnStartMMMJ2;
+            
+            private global::System.Data.DataColumn columnStartDDMJ2;
+            
+            private global::System.Data.DataColumn columnEndYYMJ2;
+            
+            private global::System.Data.DataColumn columnEndMMMJ2;
+            
+            private global::System.Data.DataColumn columnEndDDMJ2;
+            
+            private global::System.Data.DataColumn columnStartHHMJ2;
+            
+            private global::System.Data.DataColumn columnStartMIMJ2;
+            
+            private global::System.Data.DataColumn columnEndHHMJ2;
+            
+            private global::System.Data.DataColumn columnEndMIMJ2;
+            
+            private global::System.Data.DataColumn columnSouTMJ2;
+            
+            private global::System.Data.DataColumn columnSouHMJ2;
+            
+            private global::System.Data.DataColumn columnKuitanAMJ2;
+            
+            private global::System.Data.DataColumn columnKuitanNMJ2;
+            
+            private global::System.Data.DataColumn columnYakitoriAMJ2;
+            
+            private global::System.Data.DataColumn columnYakitoriNMJ2;
+            
+            private global::System.Data.DataColumn columnAkahai0MJ2;
+            
+            private global::System.Data.DataColumn columnAkahai1MJ2;
+            
+            private global::System.Data.DataColumn columnAkahai2MJ2;
+            
+            private global::System.Data.DataColumn columnSpeed0MJ2;
+            
+            private global::System.Data.DataColumn columnSpeed1MJ2;
+            
+            private global::System.Data.DataColumn columnSpeed2MJ2;
+            
+            private global::System.Data.DataColumn columnSpeed3MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvBef1MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvAft1MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvBef2MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvAft2MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvBef3MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvAft3MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvBef4MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvAft4MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvBef5MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvAft5MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvBef6MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvAft6MJ2;
+            
+            private global::System.Data.DataColumn columnID3MA;
+            
+            private global::System.Data.DataColumn columnUser13MA;
+            
+            private global::System.Data.DataColumn columnUser23MA;
+            
+            private global::System.Data.DataColumn columnStartYY3MA;
+            
+            private global::System.Data.DataColumn columnStartMM3MA;
+            
+            private global::System.Data.DataColumn columnStartDD3MA;
+            
+            private global::System.Data.DataColumn columnEndYY3MA;
+            
+            private global::System.Data.DataColumn columnEndMM3MA;
+            
+            private global::System.Data.DataColumn columnEndDD3MA;
+            
+            private global::System.Data.DataColumn columnStartHH3MA;
+            
+            private global::System.Data.DataColumn columnStartMI3MA;
+            
+            private global::System.Data.DataColumn columnEndHH3MA;
+            
+            private global::System.Data.DataColumn columnEndMI3MA;
+            
+            private global::System.Data.DataColumn columnSouT3MA;
+            
+            private global::System.Data.DataColumn columnSouH3MA;
+            
+            private global::System.Data.DataColumn columnKuitanA3MA;
+            
+            private global::System.Data.DataColumn columnKuitanN3MA;
+            
+            private global::System.Data.DataColumn columnYakitoriA3MA;
+            
+            private global::System.Data.DataColumn columnYakitoriN3MA;
+            
+            private global::System.Data.DataColumn columnKitaK3MA;
+            
+            private global::System.Data.DataColumn columnKitaN3MA;
+            
+            private global::System.Data.DataColumn columnSpeed03MA;
+            
+            private global::System.Data.DataColumn columnSpeed13MA;
+            
+            private global::System.Data.DataColumn columnSpeed23MA;
+            
+            private global::System.Data.DataColumn columnSpeed33MA;
+            
+            private global::System.Data.DataColumn columnIDConvBef13MA;
+            
+            private global::System.Data.DataColumn columnIDConvAft13MA;
+            
+            private global::System.Data.DataColumn columnIDConvBef23MA;
+            
+            private global::System.Data.DataColumn columnIDConvAft23MA;
+            
+            private global::System.Data.DataColumn columnIDConvBef33MA;
+            
+            private global::System.Data.DataColumn columnIDConvAft33MA;
+            
+            private global::System.Data.DataColumn columnIDConvBef43MA;
+            
+            private global::System.Data.DataColumn columnIDConvAft43MA;
+            
+            private global::System.Data.DataColumn columnIDConvBef53MA;
+            
+            private global::System.Data.DataColumn columnIDConvAft53MA;
+            
+            private global::System.Data.DataColumn columnIDConvBef63MA;
+            
+            private global::System.Data.DataColumn columnIDConvAft63MA;
+            
+            private global::System.Data.DataColumn columnFileLoadWhere;
+            
+            private global::System.Data.DataColumn columnLoadWhereYY;
+            
+            private global::System.Data.DataColumn columnLoadWhereMM;
+            
+            private global::System.Data.DataColumn columnLoadWhereDD;
+            
+            private global::System.Data.DataColumn columnLoadWhereID1;
+            
+            private global::System.Data.DataColumn columnLoadWhereID2;
+            
+            private global::System.Data.DataColumn columnLoadWhereID3;
+            
+            private global::System.Data.DataColumn columnLoadWhereID4;
+            
+            private global::System.Data.DataColumn columnLoadWhereID5;
+            
+            private global::System.Data.DataColumn columnLoadWhereID6;
+            
+            private global::System.Data.DataColumn columnLoadWhereID7;
+            
+            private global::System.Data.DataColumn columnLoadWhereID8;
+            
+            private global::System.Data.DataColumn columnLoadWhereID9;
+            
+            private global::System.Data.DataColumn columnLoadWhereID10;
+            
+            private global::System.Data.DataColumn columnLAST_IDMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_User1MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_User2MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_User3MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_StartYYMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_StartMMMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_StartDDMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_EndYYMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_EndMMMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_EndDDMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_StartHHMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_StartMIMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_EndHHMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_EndMIMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_SouTMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_SouHMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_KuitanAMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_KuitanNMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_YakitoriAMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_YakitoriNMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_Akahai0MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_Akahai1MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_Akahai2MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_Speed0MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_Speed1MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_Speed2MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_Speed3MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef1MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft1MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef2MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft2MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef3MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft3MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef4MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft4MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef5MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft5MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef6MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft6MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_ID3MA;
+            
+            private global::System.Data.DataColumn columnLAST_User13MA;
+            
+            private global::System.Data.DataColumn columnLAST_User23MA;
+            
+            private global::System.Data.DataColumn columnLAST_StartYY3MA;
+            
+            private global::System.Data.DataColumn columnLAST_StartMM3MA;
+            
+            private global::System.Data.DataColumn columnLAST_StartDD3MA;
+            
+            private global::System.Data.DataColumn columnLAST_EndYY3MA;
+            
+            private global::System.Data.DataColumn columnLAST_EndMM3MA;
+            
+            private global::System.Data.DataColumn columnLAST_EndDD3MA;
+            
+            private global::System.Data.DataColumn columnLAST_StartHH3MA;
+            
+            private global::System.Data.DataColumn columnLAST_StartMI3MA;
+            
+            private global::System.Data.DataColumn columnLAST_EndHH3MA;
+            
+            private global::System.Data.DataColumn columnLAST_EndMI3MA;
+            
+            private global::System.Data.DataColumn columnLAST_SouT3MA;
+            
+            private global::System.Data.DataColumn columnLAST_SouH3MA;
+            
+            private global::System.Data.DataColumn columnLAST_KuitanA3MA;
+            
+            private global::System.Data.DataColumn columnLAST_KuitanN3MA;
+            
+            private global::System.Data.DataColumn columnLAST_YakitoriA3MA;
+            
+            private global::System.Data.DataColumn columnLAST_YakitoriN3MA;
+            
+            private global::System.Data.DataColumn columnLAST_KitaK3MA;
+            
+            private global::System.Data.DataColumn columnLAST_KitaN3MA;
+            
+            private global::System.Data.DataColumn columnLAST_Speed03MA;
+            
+            private global::System.Data.DataColumn columnLAST_Speed13MA;
+            
+            private global::System.Data.DataColumn columnLAST_Speed23MA;
+            
+            private global::System.Data.DataColumn columnLAST_Speed33MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef13MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft13MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef23MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft23MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef33MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft33MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef43MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft43MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef53MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft53MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef63MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft63MA;
+            
+            private global::System.Data.DataColumn columnLAST_MODE;
+            
+            private global::System.Data.DataColumn columnIDConvOn1MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvOn2MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvOn3MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvOn4MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvOn5MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvOn6MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvOn13MA;
+            
+            private global::System.Data.DataColumn columnIDConvOn23MA;
+            
+            private global::System.Data.DataColumn columnIDConvOn33MA;
+            
+            private global::System.Data.DataColumn columnIDConvOn43MA;
+            
+            private global::System.Data.DataColumn columnIDConvOn53MA;
+            
+            private global::System.Data.DataColumn columnIDConvOn63MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn1MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn2MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn3MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn4MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn5MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn6MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn13MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn23MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn33MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn43MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn53MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn63MA;
+            
+            private global::System.Data.DataColumn columnLimitCountMJ2;
+            
+            private global::System.Data.DataColumn columnLimitCount3MA;
+            
+            private global::System.Data.DataColumn columnLAST_LimitCountMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_LimitCount3MA;
+            
+            private global::System.Data.DataColumn columnChipAMJ2;
+            
+            private global::System.Data.DataColumn columnChipNMJ2;
+            
+            private global::System.Data.DataColumn columnChipA3MA;
+            
+            private global::System.Data.DataColumn columnChipN3MA;
+            
+            private global::System.Data.DataColumn columnLAST_ChipAMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_ChipNMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_ChipA3MA;
+            
+            private global::System.Data.DataColumn columnLAST_ChipN3MA;
+            
+            private global::System.Data.DataColumn columnWaremeAMJ2;
+            
+            private global::System.Data.DataColumn columnWaremeNMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_WaremeAMJ2;
+            
+            private global::System.Data.DataColumn columnLAST_WaremeNMJ2;
+            
+            private global::System.Data.DataColumn columnDaburon0MJ2;
+            
+            private global::System.Data.DataColumn columnDaburon1MJ2;
+            
+            private global::System.Data.DataColumn columnDaburon2MJ2;
+            
+            private global::System.Data.DataColumn columnDaburon03MA;
+            
+            private global::System.Data.DataColumn columnDaburon13MA;
+            
+            private global::System.Data.DataColumn columnLAST_Daburon0MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_Daburon1MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_Daburon2MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_Daburon03MA;
+            
+            private global::System.Data.DataColumn columnLAST_Daburon13MA;
+            
+            private global::System.Data.DataColumn columnIDConvBef7MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvBef8MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvBef9MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvBef10MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvBef11MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvBef12MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvAft7MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvAft8MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvAft9MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvAft10MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvAft11MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvAft12MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvBef73MA;
+            
+            private global::System.Data.DataColumn columnIDConvBef83MA;
+            
+            private global::System.Data.DataColumn columnIDConvBef93MA;
+            
+            private global::System.Data.DataColumn columnIDConvBef103MA;
+            
+            private global::System.Data.DataColumn columnIDConvBef113MA;
+            
+            private global::System.Data.DataColumn columnIDConvBef123MA;
+            
+            private global::System.Data.DataColumn columnIDConvAft73MA;
+            
+            private global::System.Data.DataColumn columnIDConvAft83MA;
+            
+            private global::System.Data.DataColumn columnIDConvAft93MA;
+            
+            private global::System.Data.DataColumn columnIDConvAft103MA;
+            
+            private global::System.Data.DataColumn columnIDConvAft113MA;
+            
+            private global::System.Data.DataColumn columnIDConvAft123MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef7MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef8MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef9MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef10MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef11MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef12MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft7MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft8MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft9MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft10MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft11MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft12MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef73MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef83MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef93MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef103MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef113MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvBef123MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft73MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft83MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft93MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft103MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft113MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvAft123MA;
+            
+            private global::System.Data.DataColumn columnIDConvOn7MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvOn8MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvOn9MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvOn10MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvOn11MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvOn12MJ2;
+            
+            private global::System.Data.DataColumn columnIDConvOn73MA;
+            
+            private global::System.Data.DataColumn columnIDConvOn83MA;
+            
+            private global::System.Data.DataColumn columnIDConvOn93MA;
+            
+            private global::System.Data.DataColumn columnIDConvOn103MA;
+            
+            private global::System.Data.DataColumn columnIDConvOn113MA;
+            
+            private global::System.Data.DataColumn columnIDConvOn123MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn7MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn8MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn9MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn10MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn11MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn12MJ2;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn73MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn83MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn93MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn103MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn113MA;
+            
+            private global::System.Data.DataColumn columnLAST_IDConvOn123MA;
+            
+            public TblIniDataTable() {
+                this.TableName = "TblIni";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            internal global::System.Data.DataColumn StartModeColumn {
+                get {
+                    return this.columnStartMode;
+                }
+            }
+            
+            internal global::System.Data.DataColumn AutoLoadColumn {
+                get {
+                    return this.columnAutoLoad;
+                }
+            }
+            
+            internal global::System.Data.DataColumn MJ2HaifuFilePathColumn {
+                get {
+                    return this.columnMJ2HaifuFilePath;
+                }
+            }
+            
+            internal global::System.Data.DataColumn SanmaHaifuFilePathColumn {
+                get {
+                    return this.columnSanmaHaifuFilePath;
+                }
+            }
+            
+            internal global::System.Data.DataColumn AutoValueSetModeColumn {
+                get {
+                    return this.columnAutoValueSetMode;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IDMJ2Column {
+                get {
+                    return this.columnIDMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn User1MJ2Column {
+                get {
+                    return this.columnUser1MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn User2MJ2Column {
+                get {
+                    return this.columnUser2MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn User3MJ2Column {
+                get {
+                    return this.columnUser3MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn StartYYMJ2Column {
+                get {
+                    return this.columnStartYYMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn StartMMMJ2Column {
+                get {
+                    return this.columnStartMMMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn StartDDMJ2Column {
+                get {
+                    return this.columnStartDDMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn EndYYMJ2Column {
+                get {
+                    return this.columnEndYYMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn EndMMMJ2Column {
+                get {
+                    return this.columnEndMMMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn EndDDMJ2Column {
+                get {
+                    return this.columnEndDDMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn StartHHMJ2Column {
+                get {
+                    return this.columnStartHHMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn StartMIMJ2Column {
+                get {
+                    return this.columnStartMIMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn EndHHMJ2Column {
+                get {
+                    return this.columnEndHHMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn EndMIMJ2Column {
+                get {
+                    return this.columnEndMIMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn SouTMJ2Column {
+                get {
+                    return this.columnSouTMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn SouHMJ2Column {
+                get {
+                    return this.columnSouHMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn KuitanAMJ2Column {
+                get {
+                    return this.columnKuitanAMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn KuitanNMJ2Column {
+                get {
+                    return this.columnKuitanNMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn YakitoriAMJ2Column {
+                get {
+                    return this.columnYakitoriAMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn YakitoriNMJ2Column {
+                get {
+                    return this.columnYakitoriNMJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn Akahai0MJ2Column {
+                get {
+                    return this.columnAkahai0MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn Akahai1MJ2Column {
+                get {
+                    return this.columnAkahai1MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn Akahai2MJ2Column {
+                get {
+                    return this.columnAkahai2MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn Speed0MJ2Column {
+                get {
+                    return this.columnSpeed0MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn Speed1MJ2Column {
+                get {
+                    return this.columnSpeed1MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn Speed2MJ2Column {
+                get {
+                    return this.columnSpeed2MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn Speed3MJ2Column {
+                get {
+                    return this.columnSpeed3MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IDConvBef1MJ2Column {
+                get {
+                    return this.columnIDConvBef1MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IDConvAft1MJ2Column {
+                get {
+                    return this.columnIDConvAft1MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IDConvBef2MJ2Column {
+                get {
+                    return this.columnIDConvBef2MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IDConvAft2MJ2Column {
+                get {
+                    return this.columnIDConvAft2MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IDConvBef3MJ2Column {
+                get {
+                    return this.columnIDConvBef3MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IDConvAft3MJ2Column {
+                get {
+                    return this.columnIDConvAft3MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IDConvBef4MJ2Column {
+                get {
+                    return this.columnIDConvBef4MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IDConvAft4MJ2Column {
+                get {
+                    return this.columnIDConvAft4MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IDConvBef5MJ2Column {
+                get {
+                    return this.columnIDConvBef5MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IDConvAft5MJ2Column {
+                get {
+                    return this.columnIDConvAft5MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IDConvBef6MJ2Column {
+                get {
+                    return this.columnIDConvBef6MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn IDConvAft6MJ2Column {
+                get {
+                    return this.columnIDConvAft6MJ2;
+                }
+            }
+            
+            internal global::System.Data.DataColumn ID3MAColumn {
+                get {
+                    return this.columnID3MA;
+                }
+            }
+            
+            internal global::System.Data.DataColumn User13MAColumn {
+                get {
+                    return this.columnUser13MA;
+                }
+            }
+            
+            internal global::System.Data.DataColumn User23MAColumn {
+                get {
+                    return this.columnUser23MA;
+                }
+            }
+            
+            internal global::System.Data.DataColumn StartYY3MAColumn {
+                get {
+                    return this.columnStartYY3MA;
+                }
+            }
+            
+            internal global::System.Data.DataColumn StartMM3MAColumn {
+                get {
+                    return this.columnStartMM3MA;
+                }
+            }
+            
+            internal global::System.Data.DataColumn StartDD3MAColumn {
+                get {
+                    return this.columnStartDD3MA;
+                }
+            }
+            
+            internal global::System.Data.DataColumn EndYY3MAColumn {
+                get {
+                    return this.columnEndYY3MA;
+                }
+            }
+            
+            internal global::System.Data.DataColumn EndMM3MAColumn {
+                get {
+                    return this.columnEndMM3MA;
+                }
+            }
+            
+            internal global::System.Data.DataColumn EndDD3MAColumn {
+                get {
+                    return this.columnEndDD3MA;
+                }
+            }
+            
+            internal global::System.Data.DataColumn StartHH3MAColumn {
+                get {
+                    return this.columnStartHH3MA;
+                }
+            }
+            
+            internal global::System.Data.DataColumn StartMI3MAColumn {
+                get {
+                    return this.columnStartMI3MA;
+                }
+            }
+            
+            internal global::System.Data.DataColumn EndHH3MAColumn {
+                get {
+                    return this.columnEndHH3MA;
+                }
+            }
+            
+            internal global::System.Data.DataColumn EndMI3MAColumn {
+                get {
+                    return this.columnEndMI3MA;
+                }
+            }
+            
+            internal global::System.Data.DataColumn SouT3MAColumn {
+                get {
+                    return this.columnSouT3MA;
+                }
+            }
+            
             internal global::System.Data.DataColumn SouH3MAColumn {
                 get {
                     return this.columnSouH3MA;
