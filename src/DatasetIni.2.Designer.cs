@@ -5,6 +5,23 @@ namespace TorvoZa {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DatasetIni : global::System.Data.DataSet {
+
+        private TblIniDataTable tableTblIni;
+
+        public DatasetIni() {
+            this.BeginInit();
+            this.DataSetName = "DatasetIni";
+            this.tableTblIni = new TblIniDataTable();
+            base.Tables.Add(this.tableTblIni);
+            this.EndInit();
+        }
+
+        public TblIniDataTable TblIni {
+            get {
+                return this.tableTblIni;
+            }
+        }
+
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
