@@ -7,8 +7,10 @@ using TorvoZa;
 using Xunit;
 
 public class TblIniTests {
-    static readonly ParameterInfo[] Columns = typeof(DatasetIni.TblIniDataTable).GetMethods()
-        .Single(m => m.Name == "AddTblIniRow" && m.GetParameters().Length > 1).GetParameters();
+    static readonly MethodInfo AddWithValues = typeof(DatasetIni.TblIniDataTable).GetMethods()
+        .Single(m => m.Name == "AddTblIniRow" && m.GetParameters().Length > 1);
+
+    static readonly ParameterInfo[] Columns = AddWithValues.GetParameters();
 
     static object Sample(Type type, int i) {
         if (type == typeof(int)) return i;
@@ -35,7 +37,7 @@ public class TblIniTests {
     public void AddTblIniRowPutsEachValueInItsColumn() {
         var table = new DatasetIni.TblIniDataTable();
         object[] values = Columns.Select((p, i) => Sample(p.ParameterType, i)).ToArray();
-        var row = (DatasetIni.TblIniRow)typeof(DatasetIni.TblIniDataTable).GetMethod("AddTblIniRow", Columns.Select(p => p.ParameterType).ToArray()).Invoke(table, values);
+        var row = (DatasetIni.TblIniRow)AddWithValues.Invoke(table, values);
         Assert.Same(table[0], row);
         foreach (var p in Columns) {
             Assert.Equal(values[p.Position], row[p.Name]);
