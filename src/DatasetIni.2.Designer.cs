@@ -16,6 +16,17 @@ namespace TorvoZa {
             this.EndInit();
         }
 
+        public override global::System.Data.DataSet Clone() {
+            DatasetIni cln = ((DatasetIni)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+
+        internal void InitVars() {
+            this.tableTblIni = ((TblIniDataTable)(base.Tables["TblIni"]));
+            this.tableTblIni.InitVars();
+        }
+
         public TblIniDataTable TblIni {
             get {
                 return this.tableTblIni;

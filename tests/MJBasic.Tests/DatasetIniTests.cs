@@ -37,4 +37,17 @@ public class DatasetIniTests {
         Assert.True(read.TblIni[1].IsAutoLoadNull());
         Assert.True(read.TblIni[1].IsUser1MJ2Null());
     }
+
+    [Fact]
+    public void GetChangesGivesDatasetWithOwnTypedTable() {
+        var data = new DatasetIni();
+        data.TblIni.AddTblIniRow(data.TblIni.NewTblIniRow());
+        data.TblIni.AddTblIniRow(data.TblIni.NewTblIniRow());
+        data.AcceptChanges();
+        data.TblIni[1].StartMode = 7;
+        var changes = (DatasetIni)data.GetChanges();
+        Assert.Same(changes.Tables["TblIni"], changes.TblIni);
+        Assert.Single(changes.TblIni.Rows);
+        Assert.Equal(7, changes.TblIni[0].StartMode);
+    }
 }
