@@ -46,10 +46,10 @@ namespace TorvoZa {
                 }
             }
             protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e) {
-                // By now the row is marked deleted, so reading one of its typed properties throws
-                // DeletedRowInaccessibleException. Only the Original version stays readable, so
-                // code reacting here can use the row for identity or original values but not
-                // current ones.
+                // By now an accepted row is marked deleted, so reading one of its typed properties
+                // throws DeletedRowInaccessibleException. Only the Original version stays readable,
+                // so code reacting here can use the row for identity or original values but not
+                // current ones. A row that was never accepted is detached instead and keeps none.
                 base.OnRowDeleted(e);
                 if ((this.c != null)) {
                     this.c(this, new TblIniRowChangeEvent(((TblIniRow)(e.Row)), e.Action));
@@ -807,7 +807,8 @@ namespace TorvoZa {
             }
             
             /// <summary>
-            /// Pair 6 is the last replacement pair in the four-player block.
+            /// Pair 6 is the last replacement pair of this region; pairs 7 to 12 follow later in the
+            /// four-player block.
             /// </summary>
             public string IDConvBef6MJ2 {
                 get {
